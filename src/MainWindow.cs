@@ -40,9 +40,17 @@ namespace Lotto_Predictor_Ether_and_Pattern
             string res = "";
             string[] Int = new string[7];
 
+            try
+            {
             cont = new WebClient().DownloadString("https://www.lottery.co.uk/lotto/results/past");
 
             res = gethtml(cont);
+            }
+            catch (Exception ex) when (ex is WebException || ex is IOException)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             textBox1.Text = "";
             tr = res;
@@ -51,7 +59,7 @@ namespace Lotto_Predictor_Ether_and_Pattern
             do { 
             
             p = tr.IndexOf("result small lotto-ball");
-            if (p > -1) p = p + 26;
+            if (p > -1) p = p + 26; else break;
 
             dx = Strings.Mid(tr, p, 2);
             if (Operators.CompareString(Strings.Mid(dx, 2, 1), "<", false) == 0) dx = Strings.Mid(tr, p, 1);
@@ -68,7 +76,7 @@ if (dump == 9)	 GlobalVariables.sixes[4, 1] = dx ;
 			for (int i = 1, loopTo = 5; i <= loopTo; i++)
 				{
 					p = dx1.IndexOf("result small lotto-ball");
-					if (p > -1) p = p + 26;
+					if (p > -1) p = p + 26; else break;
 					dx = Strings.Mid(dx1, p, 2);
 					if (Operators.CompareString(Strings.Mid(dx, 2, 1), "<", false) == 0) dx = Strings.Mid(dx1, p, 1);
 
