@@ -20,7 +20,7 @@ namespace Lotto_Predictor_Ether_and_Pattern
         String gethtml(String address)
         {
             string HTMLSource = "";
-            HttpWebRequest wrqGet = (HttpWebRequest)WebRequest.Create("https://www.lottery.co.uk/lotto/results/past");
+            WebRequest wrqGet = WebRequest.Create("https://www.lottery.co.uk/lotto/results/past");
             WebResponse response = wrqGet.GetResponse();
             System.IO.StreamReader stream = new System.IO.StreamReader(response.GetResponseStream());
             HTMLSource = stream.ReadToEnd();
@@ -73,7 +73,7 @@ if (dump == 9)	 GlobalVariables.sixes[4, 1] = dx ;
 			 if (dump == 10) GlobalVariables.sixes[5, 1] = dx ;
 				 if (dump == 11) GlobalVariables.sixes[6, 1] = dx ;
 
-			for (int i = 1, loopTo = 5; i <= loopTo; i++)
+			for (int i = 1; i <= 5; i++)
 				{
 					p = dx1.IndexOf("result small lotto-ball");
 					if (p > -1) p = p + 26; else break;
@@ -106,7 +106,7 @@ Int[4] = GlobalVariables.sixes[4, 4];
 Int[5] = GlobalVariables.sixes[6, 5];
 Int[6] = GlobalVariables.sixes[5, 6];
 
-for (int i = 1, loopTo = 3; i <= loopTo; i++)
+for (int i = 1; i <= 3; i++)
 {
 if(Operators.CompareString(Int[3], Int[2], false) == 0) Int[2] = GlobalVariables.sixes[2, 3];
 if (Operators.CompareString(Int[4], Int[5], false) == 0) Int[5] = GlobalVariables.sixes[6, 4] ;
@@ -150,9 +150,7 @@ string ius = "";
 					Int[1] = ius;
 				}
 
-string lis;
-lis = Int[1] + "    " + Int[2] + "    " + Int[3] + "    " + Int[4] + "    " + Int[5] + "    " + Int[6] + "  ";
-textBox.Text = lis;
+textBox.Text = Int[1] + "    " + Int[2] + "    " + Int[3] + "    " + Int[4] + "    " + Int[5] + "    " + Int[6] + "  ";
 
 }
 
