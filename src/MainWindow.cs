@@ -113,41 +113,41 @@ if (Operators.CompareString(Int[4], Int[5], false) == 0) Int[5] = GlobalVariable
 if (Operators.CompareString(Int[1], Int[2], false) == 0) Int[1] = GlobalVariables.sixes[3, 2] ;
 }
 
-string ius = "";
+string swap = "";
 
 			if (Operators.CompareString(Int[6], Int[5], false) < 0)
 				{
-					ius = Int[6];
+					swap = Int[6];
 					Int[6] = Int[5];
-					Int[5] = ius;
+					Int[5] = swap;
 				}
 
 				if (Operators.CompareString(Int[5], Int[4], false) < 0)
 				{
-					ius = Int[5];
+					swap = Int[5];
 					Int[5] = Int[4];
-					Int[4] = ius;
+					Int[4] = swap;
 				}
 
 				if (Operators.CompareString(Int[4], Int[3], false) < 0)
 				{
-					ius = Int[4];
+					swap = Int[4];
 					Int[4] = Int[3];
-					Int[3] = ius;
+					Int[3] = swap;
 				}
 
 				if (Operators.CompareString(Int[3], Int[2], false) < 0)
 				{
-					ius = Int[3];
+					swap = Int[3];
 					Int[3] = Int[2];
-					Int[2] = ius;
+					Int[2] = swap;
 				}
 
 				if (Operators.CompareString(Int[2], Int[1], false) < 0)
 				{
-					ius = Int[2];
+					swap = Int[2];
 					Int[2] = Int[1];
-					Int[1] = ius;
+					Int[1] = swap;
 				}
 
 textBox.Text = Int[1] + "    " + Int[2] + "    " + Int[3] + "    " + Int[4] + "    " + Int[5] + "    " + Int[6] + "  ";
